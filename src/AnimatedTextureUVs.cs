@@ -1,0 +1,41 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class AnimatedTextureUVs : MonoBehaviour
+{
+    public AnimatedTextureUVs() {
+        uvAnimationTileX = 3;         // Number of tiles in the image asset, x by y.
+        uvAnimationTileY = 3;
+        framesPerSecond = 10.0f;
+    }
+
+    public void Start() {
+        numFrames = uvAnimationTileX * uvAnimationTileY;
+    }
+
+    public void Update () {
+        int loopIndex;
+        int realIndex;
+
+        if (!finished) {
+           loopIndex = (int)(Time.time * framesPerSecond);
+           realIndex = loopIndex;
+           loopIndex %= numFrames;
+
+           Vector2 size = new Vector2 (1.0f / uvAnimationTileX, 1.0f / uvAnimationTileY);
+           int u = loopIndex % uvAnimationTileX;
+           int v = loopIndex / uvAnimationTileX;
+
+           Vector2 offset = new Vector2 (u * size.x, 1.0f - size.y - (v * size.y));
+
+              renderer.material.SetTextureOffset ("_MainTex", offset);
+              renderer.material.SetTextureScale  ("_MainTex", size);
+
+              if (!loop && (realIndex == (numFrames - 1))) {
+
+                 finished = true;
+              }
+        }
+    }
+}
