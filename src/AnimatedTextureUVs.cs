@@ -4,6 +4,12 @@ using UnityEngine;
 [Serializable]
 public partial class AnimatedTextureUVs : MonoBehaviour
 {
+    public int uvAnimationTileX, uvAnimationTileY;
+    public float framesPerSecond;
+    public bool loop;
+    private int numFrames;
+    private bool finished;
+
     public AnimatedTextureUVs() {
         uvAnimationTileX = 3;         // Number of tiles in the image asset, x by y.
         uvAnimationTileY = 3;

@@ -9,6 +9,8 @@ using UnityEngine;
 [Serializable]
 public partial class DestroyVFX : MonoBehaviour
 {
+	public float destroyTimer;
+
 	public DestroyVFX()
 	{
 		destroyTimer = 1.0f;

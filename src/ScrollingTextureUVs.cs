@@ -6,6 +6,9 @@ using UnityEngine;
 /// </summary>
 [Serializable]
 public partial class ScrollingTextureUVs : MonoBehaviour {
+    public float animationRate, animationRate_y;
+    public int direction, direction_y;
+    private Vector2 offset;
 
     public ScrollingTextureUVs() {
         animationRate = 1.0f;
