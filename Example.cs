@@ -1,4 +1,4 @@
-// Plays Unity's part: creates the scripts, calls Start once, then runs frames of a tenth of a second.
+// Plays Unity's part: creates the scripts, calls Start once, then runs frames of 0.1 s.
 using System;
 using UnityEngine;
 

@@ -32,9 +32,9 @@ public class Tests
     [Fact]
     public void DestroyVFXDestroysAfterTimer()
     {
-        var vfx = new DestroyVFX();
+        var vfx = new DestroyVFX { destroyTimer = 0.5f };
         Time.time = 2f;
         vfx.Update();
-        Assert.Equal(3f, vfx.gameObject.destroyTime);
+        Assert.Equal(2.5f, vfx.gameObject.destroyTime);
     }
 }
