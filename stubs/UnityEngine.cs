@@ -40,8 +40,8 @@ namespace UnityEngine
         public float x, y;
         public static readonly Vector2 zero = new(0, 0);
         public Vector2(float x, float y) { this.x = x; this.y = y; }
-        public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2(a.x + b.x, a.y + b.y);
-        public static Vector2 operator *(Vector2 a, float d) => new Vector2(a.x * d, a.y * d);
+        public static Vector2 operator +(Vector2 a, Vector2 b) => new(a.x + b.x, a.y + b.y);
+        public static Vector2 operator *(Vector2 a, float d) => new(a.x * d, a.y * d);
         public override string ToString() => $"({x:F2}, {y:F2})";
     }
 }
