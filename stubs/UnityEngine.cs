@@ -35,11 +35,10 @@ namespace UnityEngine
         public static float time, deltaTime;
     }
 
-    public struct Vector2
+    public struct Vector2(float x, float y)
     {
-        public float x, y;
+        public float x = x, y = y;
         public static readonly Vector2 zero = new(0, 0);
-        public Vector2(float x, float y) { this.x = x; this.y = y; }
         public static Vector2 operator +(Vector2 a, Vector2 b) => new(a.x + b.x, a.y + b.y);
         public static Vector2 operator *(Vector2 a, float d) => new(a.x * d, a.y * d);
         public override string ToString() => $"({x:F2}, {y:F2})";
