@@ -9,6 +9,7 @@ public partial class AnimatedTextureUVs : MonoBehaviour
     public bool loop;
     private int numFrames;
     private bool finished;
+    private float startTime;
 
     public AnimatedTextureUVs() {
         uvAnimationTileX = 3;         // Number of tiles in the image asset, x by y.
@@ -18,6 +19,7 @@ public partial class AnimatedTextureUVs : MonoBehaviour
 
     public void Start() {
         numFrames = uvAnimationTileX * uvAnimationTileY;
+        startTime = Time.time;
     }
 
     public void Update () {
@@ -25,9 +27,9 @@ public partial class AnimatedTextureUVs : MonoBehaviour
         int realIndex;
 
         if (!finished) {
-           loopIndex = (int)(Time.time * framesPerSecond);
+           loopIndex = (int)((Time.time - startTime) * framesPerSecond);
            realIndex = loopIndex;
-           loopIndex %= numFrames;
+           loopIndex = loop ? loopIndex % numFrames : Math.Min(loopIndex, numFrames - 1);
 
            Vector2 size = new Vector2 (1.0f / uvAnimationTileX, 1.0f / uvAnimationTileY);
            int u = loopIndex % uvAnimationTileX;
@@ -38,7 +40,7 @@ public partial class AnimatedTextureUVs : MonoBehaviour
               renderer.material.SetTextureOffset ("_MainTex", offset);
               renderer.material.SetTextureScale  ("_MainTex", size);
 
-              if (!loop && (realIndex == (numFrames - 1))) {
+              if (!loop && (realIndex >= (numFrames - 1))) {
 
                  finished = true;
               }

@@ -9,10 +9,9 @@ public class Tests
     public void AnimatedTextureUVsPlaysSheet(bool loop, float x, float y)
     {
         var anim = new AnimatedTextureUVs { uvAnimationTileX = 4, uvAnimationTileY = 2, loop = loop };
+        Time.time = 5f;
         anim.Start();
-        Time.time = 0.75f;
-        anim.Update();
-        Time.time = 0.85f;
+        Time.time = 5.85f;
         anim.Update();
         Assert.Equal(new Vector2(x, y), anim.renderer.material.offsets["_MainTex"]);
         Assert.Equal(new Vector2(0.25f, 0.5f), anim.renderer.material.scales["_MainTex"]);
