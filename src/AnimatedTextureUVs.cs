@@ -23,12 +23,9 @@ public partial class AnimatedTextureUVs : MonoBehaviour
     }
 
     public void Update () {
-        int loopIndex;
-        int realIndex;
-
         if (!finished) {
-           loopIndex = (int)((Time.time - startTime) * framesPerSecond);
-           realIndex = loopIndex;
+           int loopIndex = (int)((Time.time - startTime) * framesPerSecond);
+           int realIndex = loopIndex;
            loopIndex = loop ? loopIndex % numFrames : Math.Min(loopIndex, numFrames - 1);
 
            Vector2 size = new Vector2 (1.0f / uvAnimationTileX, 1.0f / uvAnimationTileY);
